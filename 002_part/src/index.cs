@@ -32,7 +32,7 @@ namespace VB2005文字列よりの計算
 	[StandardModule]
 	sealed class Module1
 	{
-		[DllImport("CALC11.dll", EntryPoint="Num_Form_CalcA", CharSet=CharSet.Ansi, ExactSpelling=true, SetLastError=true)]
+		[DllImport("CALC11.dll", EntryPoint="Num_Form_CalcA", CharSet=CharSet.Ansi, ExactSpelling=true, SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
 		public static extern int Num_Form_CalcA([MarshalAs(UnmanagedType.VBByRefStr)] ref string MJ, double X, double Y, double Z, ref double ANS);
 		private static double ANS;
 		private static int RCODE;

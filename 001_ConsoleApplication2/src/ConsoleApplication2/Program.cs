@@ -36,7 +36,7 @@ namespace ConsoleApplication1
             ss = Y.ToString(kk);
             ss = Z.ToString(kk);
 
-            Console.WriteLine("   ・ 変数  X＝ {0}  Y＝ {1}  Z＝ {2}", X, Y, Z);
+            Console.WriteLine("   ・ 変数  X＝ {0}  Y＝ {1}  Z＝ {2}", X.ToString(kk), Y.ToString(kk), Z.ToString(kk));
             ss = Ret.ToString();
 
             Console.WriteLine("   ・ 戻り値 ＝ {0}", ss);
