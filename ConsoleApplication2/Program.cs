@@ -29,19 +29,13 @@ namespace ConsoleApplication1
             Console.WriteLine(" ");
             Console.WriteLine("   ・ 文字式 ＝ {0}", lpText);
 
-            string ss;
             string kk = "F5";
             string kk1 = "F6";
-            ss = X.ToString(kk);
-            ss = Y.ToString(kk);
-            ss = Z.ToString(kk);
 
             Console.WriteLine("   ・ 変数  X＝ {0}  Y＝ {1}  Z＝ {2}", X.ToString(kk), Y.ToString(kk), Z.ToString(kk));
-            ss = Ret.ToString();
 
-            Console.WriteLine("   ・ 戻り値 ＝ {0}", ss);
-            ss = dAns.ToString(kk1);
-            Console.WriteLine("   ・ 答え\u3000 ＝ {0}", ss);
+            Console.WriteLine("   ・ 戻り値 ＝ {0}", Ret);
+            Console.WriteLine("   ・ 答え\u3000 ＝ {0}", dAns.ToString(kk1));
             Console.WriteLine("  ");
             Console.WriteLine("何かキーを押して下さい。");
             Console.ReadLine();
