@@ -29,13 +29,13 @@ namespace ConsoleApplication1
             Console.WriteLine(" ");
             Console.WriteLine("   ・ 文字式 ＝ {0}", lpText);
 
-            string kk = "F5";
-            string kk1 = "F6";
+            string varFormat = "F5";
+            string ansFormat = "F6";
 
-            Console.WriteLine("   ・ 変数  X＝ {0}  Y＝ {1}  Z＝ {2}", X.ToString(kk), Y.ToString(kk), Z.ToString(kk));
+            Console.WriteLine("   ・ 変数  X＝ {0}  Y＝ {1}  Z＝ {2}", X.ToString(varFormat), Y.ToString(varFormat), Z.ToString(varFormat));
 
             Console.WriteLine("   ・ 戻り値 ＝ {0}", Ret);
-            Console.WriteLine("   ・ 答え\u3000 ＝ {0}", dAns.ToString(kk1));
+            Console.WriteLine("   ・ 答え\u3000 ＝ {0}", dAns.ToString(ansFormat));
             Console.WriteLine("  ");
             Console.WriteLine("何かキーを押して下さい。");
             Console.ReadLine();
